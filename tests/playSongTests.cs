@@ -1,0 +1,40 @@
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+public class playSongTests {
+
+	static int[] ticked(playSong song){
+		return Enumerable.Range(0, 20).Where(i => song.checkboxi[i].GetComponent<UIToggle>().value).ToArray();
+	}
+
+	[Fact]
+	public void choosingASongPlaysItAloneAndUnticksThePreviousOne(){
+		playSong song = Program.scene();
+		for (int n = 0; n < 20; n++){
+			Program.press(song, "b" + n);
+			Assert.Equal(new[] { song.pisnicky[n] }, song.audio.playing);
+			Assert.Equal(new[] { n }, ticked(song));
+		}
+	}
+
+	[Fact]
+	public void pressingTheChosenSongAgainStopsItAndClearsTheChoice(){
+		playSong song = Program.scene();
+		Program.press(song, "b3");
+		Program.press(song, "b3");
+		Assert.Empty(song.audio.playing);
+		song.checkboxi[3].GetComponent<UIToggle>().value = true;
+		Program.press(song, "b5");
+		Assert.Equal(new[] { 3, 5 }, ticked(song));
+	}
+
+	[Fact]
+	public void clearingTheCheckboxesLeavesTheSongPlaying(){
+		playSong song = Program.scene();
+		Program.press(song, "b2");
+		Program.press(song, "changeTohhle2");
+		Assert.Empty(ticked(song));
+		Assert.Equal(new[] { song.pisnicky[2] }, song.audio.playing);
+	}
+}
