@@ -28,12 +28,16 @@ public static class Program {
 		typeof(playSong).GetMethod(button).Invoke(song, null);
 	}
 
+	public static int[] ticked(playSong song){
+		return Enumerable.Range(0, 20).Where(i => song.checkboxi[i].GetComponent<UIToggle>().value).ToArray();
+	}
+
 	static void Main(string[] args){
 		playSong song = scene();
 		foreach (string button in args){
 			press(song, button);
 			var playing = song.audio.playing.Select(c => c.name);
-			var ticked = Enumerable.Range(0, 20).Where(i => song.checkboxi[i].GetComponent<UIToggle>().value);
+			int[] ticked = Program.ticked(song);
 			Console.WriteLine(button + ": playing " + (playing.Any() ? string.Join(" ", playing) : "nothing")
 				+ "; ticked " + (ticked.Any() ? string.Join(" ", ticked) : "none"));
 		}

@@ -1,12 +1,7 @@
-using System.Linq;
 using UnityEngine;
 using Xunit;
 
 public class playSongTests {
-
-	static int[] ticked(playSong song){
-		return Enumerable.Range(0, 20).Where(i => song.checkboxi[i].GetComponent<UIToggle>().value).ToArray();
-	}
 
 	[Fact]
 	public void choosingASongPlaysItAloneAndUnticksThePreviousOne(){
@@ -14,7 +9,7 @@ public class playSongTests {
 		for (int n = 0; n < 20; n++){
 			Program.press(song, "b" + n);
 			Assert.Equal(new[] { song.pisnicky[n] }, song.audio.playing);
-			Assert.Equal(new[] { n }, ticked(song));
+			Assert.Equal(new[] { n }, Program.ticked(song));
 		}
 	}
 
@@ -26,7 +21,7 @@ public class playSongTests {
 		Assert.Empty(song.audio.playing);
 		song.checkboxi[3].GetComponent<UIToggle>().value = true;
 		Program.press(song, "b5");
-		Assert.Equal(new[] { 3, 5 }, ticked(song));
+		Assert.Equal(new[] { 3, 5 }, Program.ticked(song));
 	}
 
 	[Fact]
@@ -34,7 +29,7 @@ public class playSongTests {
 		playSong song = Program.scene();
 		Program.press(song, "b2");
 		Program.press(song, "changeTohhle2");
-		Assert.Empty(ticked(song));
+		Assert.Empty(Program.ticked(song));
 		Assert.Equal(new[] { song.pisnicky[2] }, song.audio.playing);
 	}
 }
